@@ -4,6 +4,12 @@ using UnityEngine;
 [Serializable]
 public partial class Fades : MonoBehaviour {
 
+	public bool FadeIn;
+	public bool FadeOut;
+	public float Tempo;
+	public float TempoFade = 2;
+	public Texture2D TexturaFade;
+
 	public Fades () {}
 	
 	public void Start () {

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class TrocaCena : MonoBehaviour {
 
+	public string cena;
+
 	public TrocaCena () {}
 	
 	public void Update () {}

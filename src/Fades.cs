@@ -30,10 +30,8 @@ public partial class Fades : MonoBehaviour {
 			// 0.75.
 			float alpha = (1 - ((Tempo / TempoFade)));
 			Color color = GUI.color;
-			float r;
-			color.a = (r = alpha);
-			Color color1;
-			GUI.color = (color1 = color);
+			color.a = alpha;
+			GUI.color = color;
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), TexturaFade);
 			if ((Tempo > TempoFade)) {
 				// Resetting Tempo lets a later fade-out start from zero.
@@ -44,10 +42,8 @@ public partial class Fades : MonoBehaviour {
 		if (FadeOut) {
 			float alpha1 = (Tempo / TempoFade);
 			Color color2 = GUI.color;
-			float r1;
-			color2.a = (r1 = alpha1);
-			Color color3;
-			GUI.color = (color3 = color2);
+			color2.a = alpha1;
+			GUI.color = color2;
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), TexturaFade);
 			if ((Tempo > TempoFade)) {
 				Tempo = 0;

@@ -40,10 +40,10 @@ public partial class Fades : MonoBehaviour {
 			}
 		}
 		if (FadeOut) {
-			float alpha1 = (Tempo / TempoFade);
-			Color color2 = GUI.color;
-			color2.a = alpha1;
-			GUI.color = color2;
+			float alpha = (Tempo / TempoFade);
+			Color color = GUI.color;
+			color.a = alpha;
+			GUI.color = color;
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), TexturaFade);
 			if ((Tempo > TempoFade)) {
 				Tempo = 0;

@@ -19,7 +19,7 @@ public partial class Fades : MonoBehaviour {
 	}
 	
 	public void Update () {
-		if (((FadeIn || FadeOut))) {
+		if (FadeIn || FadeOut) {
 			Tempo += Time.deltaTime;
 		}
 	}
@@ -28,24 +28,24 @@ public partial class Fades : MonoBehaviour {
 		if (FadeIn) {
 			// Alpha falls from 1 to 0 over TempoFade seconds; with TempoFade 2, Tempo 0.5 gives
 			// 0.75.
-			float alpha = (1 - ((Tempo / TempoFade)));
+			float alpha = 1 - Tempo / TempoFade;
 			Color color = GUI.color;
 			color.a = alpha;
 			GUI.color = color;
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), TexturaFade);
-			if ((Tempo > TempoFade)) {
+			if (Tempo > TempoFade) {
 				// Resetting Tempo lets a later fade-out start from zero.
 				Tempo = 0;
 				FadeIn = false;
 			}
 		}
 		if (FadeOut) {
-			float alpha = (Tempo / TempoFade);
+			float alpha = Tempo / TempoFade;
 			Color color = GUI.color;
 			color.a = alpha;
 			GUI.color = color;
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), TexturaFade);
-			if ((Tempo > TempoFade)) {
+			if (Tempo > TempoFade) {
 				Tempo = 0;
 				FadeOut = false;
 				// The application closes only after the fade-out completes.
